@@ -1,0 +1,9 @@
+namespace Microsoft.CodeAnalysis
+{
+    using System;
+
+    internal sealed class EmbeddedAttribute : Attribute
+    {
+        public EmbeddedAttribute() { }
+    }
+}

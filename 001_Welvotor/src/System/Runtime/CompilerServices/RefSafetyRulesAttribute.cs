@@ -1,0 +1,15 @@
+namespace System.Runtime.CompilerServices
+{
+    using System;
+
+    [AttributeUsage(validOn: AttributeTargets.Module, AllowMultiple = false, Inherited = false)]
+    internal sealed class RefSafetyRulesAttribute : Attribute
+    {
+        public readonly int Version;
+
+        public RefSafetyRulesAttribute(int e)
+        {
+            this.Version = e;
+        }
+    }
+}
