@@ -1,0 +1,5 @@
+using System;
+using System.Reflection;
+
+[assembly: AssemblyInformationalVersion(GlobalAssemblyInfo.VersionFull)]
+[assembly: CLSCompliant(true)]
