@@ -23,7 +23,7 @@ namespace Welvotor.Client.PimConfiguration
         public const string PIMAPIPAGESIZE = "PIMAPIPageSize";
         public const string PIMAPICredential = "PIMAPICredential";
 
-        private List<GeneralSettings> Settings { get; set; }
+        private List<GeneralSettings> Settings { get; set; } = new List<GeneralSettings>();
         /// <summary>
         /// Only these products are loaded up front; other products are fetched per key in
         /// GetValue(keyName, productName).
@@ -31,8 +31,8 @@ namespace Welvotor.Client.PimConfiguration
         private List<string> ProductDomain = new List<String>() { "General" };
 
         /// <summary>
-        /// The cache stays null when the database file is missing, so the GetValue overloads then
-        /// throw instead of returning null.
+        /// The cache stays empty when the database file is missing, so the GetValue overloads then
+        /// return null.
         /// </summary>
         public PimConfigDatabase()
         {
@@ -67,7 +67,7 @@ namespace Welvotor.Client.PimConfiguration
             var setting = Settings.Where(x=> x.KeyName.Equals(keyName,StringComparison.InvariantCultureIgnoreCase) && x.ProductName.Equals(productName,StringComparison.InvariantCultureIgnoreCase)).FirstOrDefault();
             // A cache miss queries the file and caches any row found, but misses are not cached,
             // so an absent key hits the database on every call.
-            if (setting == null)
+            if (setting == null && ExistsConfiguration)
             {
                 using (var connection = CreateConnection())
                 {
