@@ -375,7 +375,7 @@ namespace Welvotor.Client.DefinitionCS
         ServerAssemblyIsDifferentLevel = 201502, //'Der Wert %1$s von Ltypid in Aset %2$s Atypid %3$s ist ungleich der Ebenentyp %4$s des Ebenenteils %5$s ObjectId %6$s !'
         ServerAssemblyNoneDefaultAttributeSet = 201503, //'Ungültiges Merkmalset, kein DefaultMerkmalset für ebenenteil %1$s!'
         ServerAssemblyIsDefaultAttributeSet = 201504, //'Ungültiges Merkmalset, keine automatischen Ebenen ausser DEFAULT selber möglich!'
-        ServerAssemblyNoneDimension = 201504, //'Ungültiges Merkmalset, nicht passendes Merkmalset verwendet!'
+        ServerAssemblyNoneDimension = 201510, //'Ungültiges Merkmalset, nicht passendes Merkmalset verwendet!'
         ServerAssemblyNoneAttributeId = 201505, //'Ungültiges Merkmalset, nicht passendes Merkmalset verwendet!'
         ServerAssemblyNoneAttributeIdDimensionGroupId = 201506, //'Ungültiges Merkmalset, nicht passendes Merkmalset verwendet!'
         ServerAssemblyNoneDesignation = 201507, //'Fehlende Bezeichnung in Merkmalset vorhanden!'
