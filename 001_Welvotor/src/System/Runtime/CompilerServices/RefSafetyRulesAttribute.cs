@@ -7,9 +7,9 @@ namespace System.Runtime.CompilerServices
     {
         public readonly int Version;
 
-        public RefSafetyRulesAttribute(int e)
+        public RefSafetyRulesAttribute(int version)
         {
-            this.Version = e;
+            this.Version = version;
         }
     }
 }
